@@ -77,7 +77,8 @@ namespace WorldTime {
 			int intUpperBound = intMyCities.GetUpperBound(0) + 1;
 			intPosition = 0;
 			for (; intPosition < intUpperBound; intPosition++) {
-				sqlComm = new SQLiteCommand(objQueries.GetCityDetails(intMyCities[intPosition]), sqlConn);
+				sqlComm = new SQLiteCommand(objQueries.GetCityDetails(), sqlConn);
+				sqlComm.Parameters.AddWithValue("@CityID", intMyCities[intPosition]);
 				dr = sqlComm.ExecuteReader();
 				dr.Read();
 				// Column 2 is the DST flag, where 1 means the city observes daylight saving.
@@ -146,11 +147,13 @@ namespace WorldTime {
 			if (lstContinents.Items.Count > 0 && lstContinents.SelectedIndex != -1) {
 				lstCountries.Items.Clear();
 				lstStates.Items.Clear();
-				sqlComm = new SQLiteCommand(objQueries.GetCountryCount(intContinents[lstContinents.SelectedIndex]), sqlConn);
+				sqlComm = new SQLiteCommand(objQueries.GetCountryCount(), sqlConn);
+				sqlComm.Parameters.AddWithValue("@ContinentID", intContinents[lstContinents.SelectedIndex]);
 				intCountries = new int[int.Parse(sqlComm.ExecuteScalar().ToString())];
 				sqlComm.Dispose();
-				sqlComm = new SQLiteCommand(objQueries.GetCountriesByContinent(intContinents[lstContinents.SelectedIndex]), 
+				sqlComm = new SQLiteCommand(objQueries.GetCountriesByContinent(), 
 					sqlConn);
+				sqlComm.Parameters.AddWithValue("@ContinentID", intContinents[lstContinents.SelectedIndex]);
 				dr = sqlComm.ExecuteReader();
 				if (dr.HasRows) {
 					int intPosition = 0;
@@ -174,32 +177,36 @@ namespace WorldTime {
 			if (lstCountries.Items.Count > 0 && lstCountries.SelectedIndex != -1) {
 				lstStates.Items.Clear();
 				lstCities.Items.Clear();
-				sqlComm = new SQLiteCommand(objQueries.GetStateCount(intCountries[lstCountries.SelectedIndex]), sqlConn);
+				sqlComm = new SQLiteCommand(objQueries.GetStateCount(), sqlConn);
+				sqlComm.Parameters.AddWithValue("@CountryID", intCountries[lstCountries.SelectedIndex]);
 				intStates = new int[int.Parse(sqlComm.ExecuteScalar().ToString())];
 				sqlComm.Dispose();
-				sqlComm = new SQLiteCommand(objQueries.GetStatesByCountry(intCountries[lstCountries.SelectedIndex]), sqlConn);
+				sqlComm = new SQLiteCommand(objQueries.GetStatesByCountry(), sqlConn);
+				sqlComm.Parameters.AddWithValue("@CountryID", intCountries[lstCountries.SelectedIndex]);
 				dr = sqlComm.ExecuteReader();
 				if (dr.HasRows) {
 					int intPosition = 0;
 					while (dr.Read()) {
-						// Rows named "System" are left out of the state list, but intPosition
-						// still advances for them.
+						// Rows named "System" are left out of the state list, and intPosition
+						// advances only for the rows that are added.
 						if (dr[1].ToString() != "System") {
 							lstStates.Items.Add(dr[1].ToString());
 							intStates[intPosition] = int.Parse(dr[0].ToString());
+							intPosition += 1;
 						}
-						intPosition += 1;
 					}
 				}
 				dr.Close();
 				dr.Dispose();
 				sqlComm.Dispose();
-				sqlComm = new SQLiteCommand(objQueries.GetCityByCountryCount(intCountries[lstCountries.SelectedIndex]), 
+				sqlComm = new SQLiteCommand(objQueries.GetCityByCountryCount(), 
 											sqlConn);
+				sqlComm.Parameters.AddWithValue("@CountryID", intCountries[lstCountries.SelectedIndex]);
 				intCities = new int[int.Parse(sqlComm.ExecuteScalar().ToString())];
 				sqlComm.Dispose();
-				sqlComm = new SQLiteCommand(objQueries.GetCityByCountry(intCountries[lstCountries.SelectedIndex]), 
+				sqlComm = new SQLiteCommand(objQueries.GetCityByCountry(), 
 											sqlConn);
+				sqlComm.Parameters.AddWithValue("@CountryID", intCountries[lstCountries.SelectedIndex]);
 				dr = sqlComm.ExecuteReader();
 				if (dr.HasRows) {
 					int intPosition = 0;
@@ -224,10 +231,12 @@ namespace WorldTime {
 			if (lstStates.Items.Count > 0 && lstStates.SelectedIndex != -1) {
 				int intPosition = 0;
 				lstCities.Items.Clear();
-				sqlComm = new SQLiteCommand(objQueries.GetCityCount(intStates[lstStates.SelectedIndex]), sqlConn);
+				sqlComm = new SQLiteCommand(objQueries.GetCityCount(), sqlConn);
+				sqlComm.Parameters.AddWithValue("@StateID", intStates[lstStates.SelectedIndex]);
 				intCities = new int[int.Parse(sqlComm.ExecuteScalar().ToString())];
 				sqlComm.Dispose();
-				sqlComm = new SQLiteCommand(objQueries.GetCitiesByState(intStates[lstStates.SelectedIndex]), sqlConn);
+				sqlComm = new SQLiteCommand(objQueries.GetCitiesByState(), sqlConn);
+				sqlComm.Parameters.AddWithValue("@StateID", intStates[lstStates.SelectedIndex]);
 				dr = sqlComm.ExecuteReader();
 				if (dr.HasRows) {
 					while (dr.Read()) {
@@ -259,7 +268,8 @@ namespace WorldTime {
 		/// name from the selection in that tab's list, not from the query.
 		/// </summary>
 		private void GetCityDetails(string strForWhat, int intCityID) {
-			sqlComm = new SQLiteCommand(objQueries.GetCityDetails(intCityID), sqlConn);
+			sqlComm = new SQLiteCommand(objQueries.GetCityDetails(), sqlConn);
+			sqlComm.Parameters.AddWithValue("@CityID", intCityID);
 			dr = sqlComm.ExecuteReader();
 			if (dr.HasRows) {
 				while (dr.Read()) {
@@ -353,8 +363,9 @@ namespace WorldTime {
 		/// </summary>
 		private void btnRemove_Click(object sender, EventArgs e) {
 			if (lvMyCities.Items.Count > 0 && lvMyCities.SelectedIndices.Count > 0) {
-				sqlComm = new SQLiteCommand(objQueries.DeleteFromMyCities(intMyCities[lvMyCities.SelectedIndices[0]]), 
+				sqlComm = new SQLiteCommand(objQueries.DeleteFromMyCities(), 
 											sqlConn);
+				sqlComm.Parameters.AddWithValue("@CityID", intMyCities[lvMyCities.SelectedIndices[0]]);
 				sqlComm.ExecuteNonQuery();
 				sqlComm.Dispose();
 				GetMyCities();
@@ -367,10 +378,12 @@ namespace WorldTime {
 		/// </summary>
 		private void btnAdd_Click(object sender, EventArgs e) {
 			if (lstCities.Items.Count > 0 && lstCities.SelectedIndex != -1) {
-				sqlComm = new SQLiteCommand(objQueries.CheckIfCityExists(intCities[lstCities.SelectedIndex]), sqlConn);
+				sqlComm = new SQLiteCommand(objQueries.CheckIfCityExists(), sqlConn);
+				sqlComm.Parameters.AddWithValue("@CityID", intCities[lstCities.SelectedIndex]);
 				if (sqlComm.ExecuteScalar().ToString() == "0") {
 					sqlComm.Dispose();
-					sqlComm = new SQLiteCommand(objQueries.AddToMyCities(intCities[lstCities.SelectedIndex]), sqlConn);
+					sqlComm = new SQLiteCommand(objQueries.AddToMyCities(), sqlConn);
+					sqlComm.Parameters.AddWithValue("@CityID", intCities[lstCities.SelectedIndex]);
 					sqlComm.ExecuteNonQuery();
 					sqlComm.Dispose();
 					GetMyCities();
