@@ -22,6 +22,11 @@ namespace WorldTime.Tests {
 			return dtDay.ToString("dddd, dd MMMM yyyy", CultureInfo.InvariantCulture);
 		}
 
+		static DateTime[] Sundays(int intYear, int intMonth) {
+			return Enumerable.Range(1, DateTime.DaysInMonth(intYear, intMonth)).Select(d => new DateTime(intYear, intMonth, d))
+				.Where(d => d.DayOfWeek == DayOfWeek.Sunday).ToArray();
+		}
+
 		/// <summary>
 		/// An offset that puts the city's standard clock between 12:00 and 13:00 now, and the
 		/// city's date, so that rules on that date fall clearly before or after now.
@@ -46,16 +51,10 @@ namespace WorldTime.Tests {
 		[Fact]
 		public void FormatDSTFindsTheDayAndGivesEndInDaylightTime() {
 			int intYear = DateTime.UtcNow.Year;
-			DateTime dtLastMarchSunday = Enumerable.Range(1, 31).Select(d => new DateTime(intYear, 3, d))
-				.Last(d => d.DayOfWeek == DayOfWeek.Sunday);
-			Assert.Equal(Day(dtLastMarchSunday) + " 01:00 (01:00 GMT)", objWT.FormatDST("M3.5.0/01:00", "0", "Start"));
-			DateTime dtLastOctoberSunday = Enumerable.Range(1, 31).Select(d => new DateTime(intYear, 10, d))
-				.Last(d => d.DayOfWeek == DayOfWeek.Sunday);
-			Assert.Equal(Day(dtLastOctoberSunday) + " 02:00 (01:00 GMT)", objWT.FormatDST("M10.5.0/02:00", "0", "End"));
+			Assert.Equal(Day(Sundays(intYear, 3).Last()) + " 01:00 (01:00 GMT)", objWT.FormatDST("M3.5.0/01:00", "0", "Start"));
+			Assert.Equal(Day(Sundays(intYear, 10).Last()) + " 02:00 (01:00 GMT)", objWT.FormatDST("M10.5.0/02:00", "0", "End"));
 			int intCityYear = DateTime.UtcNow.AddHours(-5).Year;
-			DateTime dtSecondMarchSunday = Enumerable.Range(1, 31).Select(d => new DateTime(intCityYear, 3, d))
-				.Where(d => d.DayOfWeek == DayOfWeek.Sunday).ElementAt(1);
-			Assert.Equal(Day(dtSecondMarchSunday) + " 02:00 (07:00 GMT)", objWT.FormatDST("M3.2.0/02:00", "-5", "Start"));
+			Assert.Equal(Day(Sundays(intCityYear, 3)[1]) + " 02:00 (07:00 GMT)", objWT.FormatDST("M3.2.0/02:00", "-5", "Start"));
 		}
 
 		[Fact]
