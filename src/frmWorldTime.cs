@@ -64,14 +64,17 @@ namespace WorldTime {
 					intMyCities[intPosition] = int.Parse(dr[0].ToString());
 					intPosition += 1;
 				}
-				// Selecting the first row raises lvMyCities_SelectedIndexChanged, which fills the
-				// detail boxes and starts the refresh timer. This only happens when there is at
-				// least one favourite.
-				lvMyCities.Items[0].Selected = true;
 			}
 			dr.Close();
 			dr.Dispose();
 			sqlComm.Dispose();
+			// Selecting the first row raises lvMyCities_SelectedIndexChanged, which fills the
+			// detail boxes and starts the refresh timer. This only happens when there is at
+			// least one favourite, and after this reader is closed, since the handler replaces
+			// dr and sqlComm.
+			if (lvMyCities.Items.Count > 0) {
+				lvMyCities.Items[0].Selected = true;
+			}
 			// The second pass adds the time column; it relies on item N of the list view holding
 			// the city whose ID is intMyCities[N].
 			int intUpperBound = intMyCities.GetUpperBound(0) + 1;
