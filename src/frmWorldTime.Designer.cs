@@ -61,7 +61,7 @@ namespace WorldTime {
 			this.lstStates = new System.Windows.Forms.ListBox();
 			this.lblByState = new System.Windows.Forms.Label();
 			this.lstCountries = new System.Windows.Forms.ListBox();
-			this.lstByCountry = new System.Windows.Forms.Label();
+			this.lblByCountry = new System.Windows.Forms.Label();
 			this.lstContinents = new System.Windows.Forms.ListBox();
 			this.lblByContinent = new System.Windows.Forms.Label();
 			this.tabAbout = new System.Windows.Forms.TabPage();
@@ -345,7 +345,7 @@ namespace WorldTime {
 			this.tabAllCities.Controls.Add(this.lstStates);
 			this.tabAllCities.Controls.Add(this.lblByState);
 			this.tabAllCities.Controls.Add(this.lstCountries);
-			this.tabAllCities.Controls.Add(this.lstByCountry);
+			this.tabAllCities.Controls.Add(this.lblByCountry);
 			this.tabAllCities.Controls.Add(this.lstContinents);
 			this.tabAllCities.Controls.Add(this.lblByContinent);
 			this.tabAllCities.Location = new System.Drawing.Point(4, 25);
@@ -613,15 +613,15 @@ namespace WorldTime {
 			this.lstCountries.TabIndex = 3;
 			this.lstCountries.SelectedIndexChanged += new System.EventHandler(this.lstCountries_SelectedIndexChanged);
 			// 
-			// lstByCountry 
+			// lblByCountry 
 			// 
-			this.lstByCountry.AutoSize = true;
-			this.lstByCountry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.lstByCountry.Location = new System.Drawing.Point(173, 20);
-			this.lstByCountry.Name = "lstByCountry";
-			this.lstByCountry.Size = new System.Drawing.Size(72, 13);
-			this.lstByCountry.TabIndex = 2;
-			this.lstByCountry.Text = "By Country:";
+			this.lblByCountry.AutoSize = true;
+			this.lblByCountry.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblByCountry.Location = new System.Drawing.Point(173, 20);
+			this.lblByCountry.Name = "lblByCountry";
+			this.lblByCountry.Size = new System.Drawing.Size(72, 13);
+			this.lblByCountry.TabIndex = 2;
+			this.lblByCountry.Text = "By Country:";
 			// 
 			// lstContinents 
 			// 
@@ -808,7 +808,7 @@ namespace WorldTime {
 		private ListBox lstStates;
 		private Label lblByState;
 		private ListBox lstCountries;
-		private Label lstByCountry;
+		private Label lblByCountry;
 		private ListBox lstCities;
 		private Label lblCities;
 		private Label lblCityCount;
