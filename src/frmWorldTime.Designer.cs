@@ -18,10 +18,10 @@ namespace WorldTime {
 			this.tabWorldTime = new System.Windows.Forms.TabControl();
 			this.tabMyCities = new System.Windows.Forms.TabPage();
 			this.btnRemove = new System.Windows.Forms.Button();
-			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.grbMyExtra = new System.Windows.Forms.GroupBox();
 			this.txtMyCapital = new System.Windows.Forms.TextBox();
 			this.txtMyPhoneCode = new System.Windows.Forms.TextBox();
-			this.label1 = new System.Windows.Forms.Label();
+			this.lblMyTelephone = new System.Windows.Forms.Label();
 			this.lblMyPhoneCode = new System.Windows.Forms.Label();
 			this.grbMyDateTime = new System.Windows.Forms.GroupBox();
 			this.txtMyDSTEnd = new System.Windows.Forms.TextBox();
@@ -77,7 +77,7 @@ namespace WorldTime {
 			this.lblLicense = new System.Windows.Forms.Label();
 			this.tabWorldTime.SuspendLayout();
 			this.tabMyCities.SuspendLayout();
-			this.groupBox1.SuspendLayout();
+			this.grbMyExtra.SuspendLayout();
 			this.grbMyDateTime.SuspendLayout();
 			this.tabAllCities.SuspendLayout();
 			this.grbExtra.SuspendLayout();
@@ -101,7 +101,7 @@ namespace WorldTime {
 			// 
 			this.tabMyCities.BackColor = System.Drawing.Color.White;
 			this.tabMyCities.Controls.Add(this.btnRemove);
-			this.tabMyCities.Controls.Add(this.groupBox1);
+			this.tabMyCities.Controls.Add(this.grbMyExtra);
 			this.tabMyCities.Controls.Add(this.grbMyDateTime);
 			this.tabMyCities.Controls.Add(this.lvMyCities);
 			this.tabMyCities.Location = new System.Drawing.Point(4, 25);
@@ -121,18 +121,18 @@ namespace WorldTime {
 			this.btnRemove.UseVisualStyleBackColor = true;
 			this.btnRemove.Click += new System.EventHandler(this.btnRemove_Click);
 			// 
-			// groupBox1
+			// grbMyExtra
 			//
-			this.groupBox1.Controls.Add(this.txtMyCapital);
-			this.groupBox1.Controls.Add(this.txtMyPhoneCode);
-			this.groupBox1.Controls.Add(this.label1);
-			this.groupBox1.Controls.Add(this.lblMyPhoneCode);
-			this.groupBox1.Location = new System.Drawing.Point(448, 261);
-			this.groupBox1.Name = "groupBox1";
-			this.groupBox1.Size = new System.Drawing.Size(250, 176);
-			this.groupBox1.TabIndex = 23;
-			this.groupBox1.TabStop = false;
-			this.groupBox1.Text = "Additional Information";
+			this.grbMyExtra.Controls.Add(this.txtMyCapital);
+			this.grbMyExtra.Controls.Add(this.txtMyPhoneCode);
+			this.grbMyExtra.Controls.Add(this.lblMyTelephone);
+			this.grbMyExtra.Controls.Add(this.lblMyPhoneCode);
+			this.grbMyExtra.Location = new System.Drawing.Point(448, 261);
+			this.grbMyExtra.Name = "grbMyExtra";
+			this.grbMyExtra.Size = new System.Drawing.Size(250, 176);
+			this.grbMyExtra.TabIndex = 23;
+			this.grbMyExtra.TabStop = false;
+			this.grbMyExtra.Text = "Additional Information";
 			// 
 			// txtMyCapital
 			//
@@ -160,14 +160,14 @@ namespace WorldTime {
 			this.txtMyPhoneCode.Size = new System.Drawing.Size(113, 33);
 			this.txtMyPhoneCode.TabIndex = 24;
 			// 
-			// label1
+			// lblMyTelephone
 			//
-			this.label1.AutoSize = true;
-			this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label1.Location = new System.Drawing.Point(16, 61);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(0, 13);
-			this.label1.TabIndex = 23;
+			this.lblMyTelephone.AutoSize = true;
+			this.lblMyTelephone.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblMyTelephone.Location = new System.Drawing.Point(16, 61);
+			this.lblMyTelephone.Name = "lblMyTelephone";
+			this.lblMyTelephone.Size = new System.Drawing.Size(0, 13);
+			this.lblMyTelephone.TabIndex = 23;
 			// 
 			// lblMyPhoneCode
 			//
@@ -785,8 +785,8 @@ namespace WorldTime {
 			this.Load += new System.EventHandler(this.frmWorldTime_Load);
 			this.tabWorldTime.ResumeLayout(false);
 			this.tabMyCities.ResumeLayout(false);
-			this.groupBox1.ResumeLayout(false);
-			this.groupBox1.PerformLayout();
+			this.grbMyExtra.ResumeLayout(false);
+			this.grbMyExtra.PerformLayout();
 			this.grbMyDateTime.ResumeLayout(false);
 			this.grbMyDateTime.PerformLayout();
 			this.tabAllCities.ResumeLayout(false);
@@ -850,10 +850,10 @@ namespace WorldTime {
 		private Label lblMyCTimezone;
 		private Label lblMySTimezone;
 		private Label lblMyTime;
-		private GroupBox groupBox1;
+		private GroupBox grbMyExtra;
 		private TextBox txtMyCapital;
 		private TextBox txtMyPhoneCode;
-		private Label label1;
+		private Label lblMyTelephone;
 		private Label lblMyPhoneCode;
 		private Button btnRemove;
 		private Button btnAdd;
