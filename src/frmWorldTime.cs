@@ -77,9 +77,7 @@ namespace WorldTime {
 			}
 			// The second pass adds the time column; it relies on item N of the list view holding
 			// the city whose ID is intMyCities[N].
-			int intUpperBound = intMyCities.GetUpperBound(0) + 1;
-			intPosition = 0;
-			for (; intPosition < intUpperBound; intPosition++) {
+			for (intPosition = 0; intPosition < intMyCities.Length; intPosition++) {
 				sqlComm = new SQLiteCommand(objQueries.GetCityDetails(), sqlConn);
 				sqlComm.Parameters.AddWithValue("@CityID", intMyCities[intPosition]);
 				dr = sqlComm.ExecuteReader();
